@@ -1,0 +1,21 @@
+using MConnect.CoreLib;
+
+namespace ObroRio.UI
+{
+  /// <summary>
+  /// Run modes picked from the command line; the member order fixes each mode's underlying integer
+  /// value, so reordering changes any stored or compared numbers.
+  /// </summary>
+  enum ApplAgrs
+  {
+Util,
+  UGLReader,
+  VendorData,
+  MobileData,
+  SendWarenkorb,
+  SendUGL,
+  ProcessUGL,
+  BackupConfig,
+  IDSView
+  }
+}
