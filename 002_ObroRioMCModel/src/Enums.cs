@@ -13,7 +13,8 @@ namespace ObroRio.MCModel
     }
 
     /// <summary>
-    /// Anfrageart of a UGL message (KOP 24-25); the XmlEnum name is the two-letter code.
+    /// Anfrageart of a UGL message (KOP 24-25); the XmlEnum name is the two-letter code. A code
+    /// converts to the first member that carries it.
     /// </summary>
     public enum UGLInquiryType
     {
@@ -27,11 +28,11 @@ namespace ObroRio.MCModel
         Offer,
         [XmlEnum("AB")]
         OrderConfirmation,
-        /// <summary>Answer of the wholesaler to an order ("BU", as the receive code names it).</summary>
-        [XmlEnum("BU")]
+        /// <summary>A received message that answers one of our orders (order confirmation).</summary>
+        [XmlEnum("AB")]
         Bestellung,
-        /// <summary>Answer of the wholesaler to a quote request.</summary>
-        [XmlEnum("PU")]
+        /// <summary>A received message that answers one of our quote requests (offer).</summary>
+        [XmlEnum("PA")]
         Preisanfrage
     }
 

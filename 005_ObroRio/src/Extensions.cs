@@ -31,6 +31,12 @@ namespace ObroRio.Extensions
             throw new ArgumentException(String.Format("'{0}' ist kein Wert von {1}.", value, typeof(T).Name));
         }
 
+        public static string ToXmlEnumName(this Enum value)
+        {
+            var xmlEnum = (XmlEnumAttribute)value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(XmlEnumAttribute), false).FirstOrDefault();
+            return xmlEnum != null ? xmlEnum.Name : value.ToString();
+        }
+
         public static string EnCrypt(this string value)
         {
             if (value == null) return null;

@@ -5,11 +5,11 @@ using System.Linq;
 using System.Text;
 using DevExpress.Xpo;
 using log4net;
-using MConnect.Extensions;
-using MConnect.FTP;
+using ObroRio.Extensions;
+using ObroRio.FTP;
 using ObroRio.MCModel;
 using ObroRio.Domain.UGL;
-using MConnect.Serializer;
+using ObroRio.Serializer;
 
 namespace ObroRio.Interface
 {
@@ -40,8 +40,8 @@ namespace ObroRio.Interface
         public static void ReceiveFTPUGlData()
         {
             dataSession = new UnitOfWork(XpoDefault.DataLayer);
-            // A null IsFTPUGLOn would throw on .Value when this filter is evaluated in memory.
-            foreach (I_VendorInterfaceData vendorData in new XPQuery<I_VendorInterfaceData>(dataSession).Where(m => m.IsFTPUGLOn.Value))
+            // A vendor whose FTP switch is still null counts as off.
+            foreach (I_VendorInterfaceData vendorData in new XPQuery<I_VendorInterfaceData>(dataSession).Where(m => m.IsFTPUGLOn == true))
             {
                 try
                 {
@@ -150,12 +150,12 @@ namespace ObroRio.Interface
                             uglData.Typ = uglRecord.HeadData.InquiryType;
                             // Nummer is set only if the referenced order or quote request already
                             // exists. Otherwise it stays empty, so the message is not linked.
-                            if (uglData.Typ == UGLInquiryType.Bestellung.ToString())
+                            if (uglData.Typ == UGLInquiryType.Bestellung.ToXmlEnumName())
                             {
                                 if (FA02_Bestellung.OrderExists(uglRecord.HeadData.RequestNumber, dataSession))
                                     uglData.Nummer = uglRecord.HeadData.RequestNumber;
                             }
-                            else if (uglData.Typ == UGLInquiryType.Preisanfrage.ToString())
+                            else if (uglData.Typ == UGLInquiryType.Preisanfrage.ToXmlEnumName())
                             {
                                 if (FA02_Preisanfrage.QuoteRequestExists(uglRecord.HeadData.RequestNumber, dataSession))
                                     uglData.Nummer = uglRecord.HeadData.RequestNumber;
@@ -210,7 +210,7 @@ namespace ObroRio.Interface
         /// Handles one pending I_UGLIn per call. The caller must repeat the call until none is
         /// left.
         /// </summary>
-        public static void ProcessUGLToMConnect()
+        public static void ProcessUGLToObroRio()
         {
             I_UGLIn uglInData = null;
 
@@ -219,7 +219,7 @@ namespace ObroRio.Interface
                 uglInData = I_UGLIn.GetNextToProcess();
                 if (Guard.CheckIsNull(uglInData))
                 {
-                    log.Debug("ProcessUGLToMConnect - Kein weiterer Datensatz zum verarbeiten vorhanden.");
+                    log.Debug("ProcessUGLToObroRio - Kein weiterer Datensatz zum verarbeiten vorhanden.");
                     // No record means nothing to clean up, so the method returns without setting
                     // any processed state.
                     return; // Eigentlich nicht schön, jedoch gibt es keine Ressourcen, die bereinigt werden muessten. Somit kann auch gleich beendet werden.
@@ -228,10 +228,10 @@ namespace ObroRio.Interface
                 UGLRecord uglRecord = GetUGLRecord(uglInData.Buffer);
 
                 if (Guard.CheckIsNull(uglRecord))
-                    throw new Exception("ProcessUGLToMConnect - GetUGLRecord hat null zurückgegeben.");
+                    throw new Exception("ProcessUGLToObroRio - GetUGLRecord hat null zurückgegeben.");
 
                 if (Guard.CheckIsNull(uglRecord.HeadData))
-                    throw new Exception("ProcessUGLToMConnect - Kopfdaten in UGLRecord == null.");
+                    throw new Exception("ProcessUGLToObroRio - Kopfdaten in UGLRecord == null.");
 
                 // Uses its own UnitOfWork, so the document and all its lines are committed
                 // together or not at all.
@@ -372,8 +372,12 @@ namespace ObroRio.Interface
             }
             catch (Exception ex)
             {
-                // If GetNextToProcess itself threw, uglInData is still null at this point.
-                I_UGLIn.SetProcessed(uglInData.ID,"Exception in ProcessUGLToMConnect --> \n"+ ex.ResolveException());
+                // If GetNextToProcess itself threw, uglInData is still null and there is no record
+                // to mark, so the error is only logged.
+                if (Guard.CheckIsNull(uglInData))
+                    log.Error("Exception in ProcessUGLToObroRio", ex);
+                else
+                    I_UGLIn.SetProcessed(uglInData.ID,"Exception in ProcessUGLToObroRio --> \n"+ ex.ResolveException());
             }
         }
 
@@ -396,7 +400,7 @@ namespace ObroRio.Interface
             foreach(string fileName in listing.OrderByDescending(m => m))
             {
                 // uglData stays null for files that are skipped. It is also null if the failure
-                // happens before it is created, and the catch block dereferences it.
+                // happens before it is created; then the error is only logged.
                 I_UGLIn uglData = null;
                 try
                 {
@@ -443,12 +447,12 @@ namespace ObroRio.Interface
                         else
                             uglData.Typ = uglRecord.HeadData.InquiryType; // LO - Lieferrückmeldung, BU - Bestellung
 
-                        if (uglData.Typ == UGLInquiryType.Bestellung.ToString())
+                        if (uglData.Typ == UGLInquiryType.Bestellung.ToXmlEnumName())
                         {
                             if (FA02_Bestellung.OrderExists(uglRecord.HeadData.RequestNumber, dataSession))
                                 uglData.Nummer = uglRecord.HeadData.RequestNumber; 
                         }
-                        else if (uglData.Typ == UGLInquiryType.Preisanfrage.ToString())
+                        else if (uglData.Typ == UGLInquiryType.Preisanfrage.ToXmlEnumName())
                         {
                             if (FA02_Preisanfrage.QuoteRequestExists(uglRecord.HeadData.RequestNumber, dataSession))
                                 uglData.Nummer = uglRecord.HeadData.RequestNumber;
@@ -459,7 +463,10 @@ namespace ObroRio.Interface
                 }
                 catch (Exception ex)
                 {
-                    uglData.ErrorMessage = String.Format("{3}\nFehler beim Verarbeiten von {0}{1}{2}", uglData, Environment.NewLine, ex.ResolveException(),uglData.ErrorMessage );
+                    if (Guard.CheckIsNull(uglData))
+                        log.Error("Fehler beim Verarbeiten von " + fileName, ex);
+                    else
+                        uglData.ErrorMessage = String.Format("{3}\nFehler beim Verarbeiten von {0}{1}{2}", uglData, Environment.NewLine, ex.ResolveException(),uglData.ErrorMessage );
                 }
                 finally
                 {
