@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Linq;
+using DevExpress.Xpo;
+using ObroRio.Domain.UGL;
+using ObroRio.Interface;
+using ObroRio.MCModel;
+using Xunit;
+
+namespace ObroRio.Tests
+{
+    public class UglSendTests
+    {
+        private static string ExpectedFileName()
+        {
+            return string.Format("B{0:000}{1:MMdd}.001", DateTime.Now.Year - 2000, DateTime.Now);
+        }
+
+        [Fact]
+        public void SendsOrderToVendorFtp()
+        {
+            using (var ftp = new LocalFtpServer())
+            {
+                UglTests.SeedVendor(ftp.Server, "secret");
+                Directory.CreateDirectory(Path.Combine(ftp.Root, "in"));
+                var send = new UGLSendInterface("BE", "B-1001");
+                Assert.Equal(UGLInquiryType.Order, send.UGLInquiryType);
+                Assert.False(send.CheckOrderJustSent());
+
+                send.LoadData();
+                send.Order.UGLName1 = "Baustelle Süd";
+                send.Order.UGLOrt = "Musterstadt";
+                send.SaveChanges();
+                Assert.True(send.SendOrderRequest());
+
+                string file = Path.Combine(ftp.Root, "in", ExpectedFileName());
+                string buffer = File.ReadAllText(file);
+                Assert.Equal(UGLVersionEnum.Version04, Helpers.GetUGLVersionFromBuffer(buffer));
+                UGLRecord record = UGLRecord.GetUGLRecordFromBuffer(buffer, UGLVersionEnum.Version04);
+                Assert.Equal("BE", record.HeadData.InquiryType);
+                Assert.Equal("B-1001", record.HeadData.RequestNumber);
+                Assert.Equal("4711", record.HeadData.VendorCustomerNumber);
+                Assert.Equal(new DateTime(2026, 12, 20), record.HeadData.PreferredDeliveryDate);
+                Assert.Equal("Baustelle Süd", record.AddressData.Name1);
+                Assert.Equal(new[] { "100200", "300400" }, record.PositionData.Select(m => m.PartNumber).ToArray());
+                Assert.Equal(50m, record.PositionData[0].Quantity);
+
+                using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+                {
+                    I_UGLOut logged = uow.Query<I_UGLOut>().Single();
+                    Assert.Equal(buffer, logged.Buffer);
+                    Assert.Null(logged.ErrorMessage);
+                    Assert.Equal("Baustelle Süd", uow.Query<FA02_Bestellung>().Single().UGLName1);
+                }
+                Assert.True(new UGLSendInterface("Order", "B-1001").CheckOrderJustSent());
+            }
+        }
+
+        [Fact]
+        public void SendsQuoteRequestInVersion2()
+        {
+            using (var ftp = new LocalFtpServer())
+            {
+                UglTests.SeedVendor(ftp.Server, "secret", 2);
+                Directory.CreateDirectory(Path.Combine(ftp.Root, "in"));
+                var send = new UGLSendInterface("AN", "P-2001");
+                Assert.False(send.CheckQuoteRequestJustSent());
+                send.LoadData();
+                Assert.True(send.SendQuoteRequest());
+
+                UGLRecord record = UGLRecord.GetUGLRecordFromBuffer(File.ReadAllText(Path.Combine(ftp.Root, "in", ExpectedFileName())), UGLVersionEnum.Version02);
+                Assert.Equal("AN", record.HeadData.InquiryType);
+                Assert.Equal("02.00", record.HeadData.UGLVersion);
+                Assert.Null(record.AddressData);
+                Assert.Equal("500600", record.PositionData.Single().PartNumber);
+                Assert.True(send.CheckQuoteRequestJustSent());
+                Assert.False(new UGLSendInterface("BE", "P-2001").CheckOrderJustSent());
+            }
+        }
+
+        [Fact]
+        public void FailedUploadReturnsFalseAndLogsError()
+        {
+            using (var ftp = new LocalFtpServer())
+            {
+                UglTests.SeedVendor(ftp.Server, "wrong");
+                var send = new UGLSendInterface("BE", "B-1001");
+                send.LoadData();
+                Assert.False(send.SendOrderRequest());
+                Assert.False(send.CheckOrderJustSent());
+                using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+                {
+                    I_UGLOut logged = uow.Query<I_UGLOut>().Single();
+                    Assert.NotNull(logged.Buffer);
+                    Assert.False(string.IsNullOrWhiteSpace(logged.ErrorMessage));
+                }
+            }
+        }
+
+        [Fact]
+        public void UnknownTypeDoesNotThrowAndMissingDocumentIsReported()
+        {
+            var send = new UGLSendInterface("XY", "B-1001");
+            Assert.Null(send.UGLInquiryType);
+            Assert.False(send.UGLInquiryType.Equals(UGLInquiryType.Order));
+
+            UglTests.SeedVendor("127.0.0.1:1", "x");
+            Assert.Throws<Exception>(() => new UGLSendInterface("BE", "B-9999").LoadData());
+        }
+    }
+}
