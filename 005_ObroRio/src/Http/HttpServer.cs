@@ -38,6 +38,7 @@ namespace ObroRio.Http
         public void Stop()
         {
             is_active = false;
+            listener?.Stop();
         }
     }
 }
