@@ -24,13 +24,23 @@ namespace ObroRio.MCModel
         /// </summary>
         public static string GetConnectionString()
         {
-            var settings = ReadIni(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DB_INI_FILE_NAME));
+            var settings = ReadIni();
             return string.Format("Host={0};Port={1};Database={2};Username={3};Password={4}",
                 settings["Server"], settings["Port"], settings["Database"], settings["User"], settings["Password"]);
         }
 
-        private static Dictionary<string, string> ReadIni(string fileName)
+        /// <summary>
+        /// Another key of Database.ini (e.g. the document paths), or null.
+        /// </summary>
+        public static string GetSetting(string key)
         {
+            string value;
+            return ReadIni().TryGetValue(key, out value) ? value : null;
+        }
+
+        private static Dictionary<string, string> ReadIni()
+        {
+            string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DB_INI_FILE_NAME);
             if (!File.Exists(fileName))
                 throw new FileNotFoundException("Die Datenbank-Konfiguration wurde nicht gefunden.", fileName);
             var settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);

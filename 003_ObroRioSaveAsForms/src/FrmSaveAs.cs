@@ -14,7 +14,6 @@ using ObroRio.SaveAs.Data;
 using ObroRio.SaveAs.Data.Model;
 using ObroRio.SaveAs.Data.ModelDB;
 using ObroRio.SaveAs.Events;
-using DevExpress.Skins;
 
 namespace ObroRio.SaveAs.Forms
 {
