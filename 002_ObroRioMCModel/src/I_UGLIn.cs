@@ -74,7 +74,7 @@ namespace ObroRio.MCModel
 
         public override string ToString()
         {
-            return string.Format("I_UGLIn {0} '{1}'", ID, FileName);
+            return string.Format("{0:dd.MM.yyyy HH:mm}  {1}  {2}  {3}", InDate, FileName, VendorNo, Typ);
         }
 
         [Key(true)]

@@ -24,6 +24,11 @@ namespace ObroRio.MCModel
         {
         }
 
+        public override string ToString()
+        {
+            return string.Format("{0:dd.MM.yyyy HH:mm:ss}  {1}  {2}", LogTime, Level, Message);
+        }
+
         [Key(true)]
         public int ID
         {

@@ -1,4 +1,3 @@
-using MConnect.CoreLib;
 
 namespace ObroRio.UI
 {

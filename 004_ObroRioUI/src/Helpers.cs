@@ -8,7 +8,6 @@ using ObroRio.MCModel;
 using ObroRio.Extensions;
 using ObroRio.Interface;
 using DevExpress.Xpo;
-using ObroRio.CoreLib;
 using System.Text;
 
 namespace ObroRio.UI

@@ -11,6 +11,8 @@ using DevExpress.Xpo;
 using ObroRio.Extensions;
 using ObroRio.Interface;
 using ObroRio.MCModel;
+using ObroRio.UI;
+using ObroRio.UI.Forms;
 using Xunit;
 
 namespace ObroRio.Tests
@@ -175,6 +177,48 @@ namespace ObroRio.Tests
                 FA02_Position[] positions = Positions(uow);
                 Assert.Equal(new[] { "Kabel", "Dose" }, positions.Select(m => m.Text1));
                 Assert.All(positions, m => Assert.Equal(0m, m.Einzelpreis));
+            }
+        }
+    
+        [Fact]
+        public void SendWarenkorbModeRefusesWithoutLicenceAndItsFormsExchange()
+        {
+            TestDb.Reset("tbl_License");
+            Ui.AnswerMessageBoxes();
+            ProgramTests.RunProgram("SendWarenkorb", OrderNo, VendorNo);
+            Assert.Equal(new[] { "Für die IDS-Warenkorb Schnittstelle wurde keine Lizenz gefunden." }, Ui.Messages);
+
+            // Behind the licence check, as Program runs the exchange.
+            using (var ids = new IDSWarenkorbInterface(OrderNo, VendorNo))
+            {
+                using (var form = new frmSendWarenkorbAddInfo())
+                {
+                    form.LoadData(ids.AddInfo);
+                    form.Show();
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "teAddText").Text = "Bitte vorher anrufen";
+                    Ui.Call(form, "bbiOk_Click", null, EventArgs.Empty);
+                    Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+                    Assert.True(ids.AddInfo.HasChanges);
+                }
+                ids.SaveAddInfo();
+                using (var form = new frmSendWarenkorb(ids))
+                {
+                    form.Show();
+                    Assert.Equal("Bestellung 'B-1001' in 'Muster-Shop'", form.Text);
+                    // Mono's browser renders nothing: the test submits the shop page's form and
+                    // reports the navigation to the hook address as the browser would.
+                    string page = Post(ids.ShopUrl, ids.ShopParameter);
+                    string basket = WebUtility.HtmlDecode(Regex.Match(page, "<textarea[^>]*name=\"warenkorb\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline).Groups[1].Value);
+                    Post(ids.HookUrl, "warenkorb=" + Uri.EscapeDataString(basket));
+                    Ui.Call(form, "webBrowser1_Navigated", form, new System.Windows.Forms.WebBrowserNavigatedEventArgs(new Uri(ids.HookUrl)));
+                    Assert.Equal(SendWarenkorbResponseType.Ok, form.ResponseType);
+                }
+                ids.ProcessResponse();
+            }
+            using (var uow = new UnitOfWork(XpoDefault.DataLayer))
+            {
+                Assert.Equal(44.1m, Positions(uow)[0].Nettopreis);
+                Assert.Contains("<ZusatzText>Bitte vorher anrufen</ZusatzText>", uow.Query<I_IDSInstance>().Single().SentBasket);
             }
         }
     }

@@ -5,6 +5,7 @@ using DevExpress.Xpo;
 using ObroRio.Domain.UGL;
 using ObroRio.Interface;
 using ObroRio.MCModel;
+using ObroRio.UI.Forms;
 using Xunit;
 
 namespace ObroRio.Tests
@@ -106,6 +107,41 @@ namespace ObroRio.Tests
 
             UglTests.SeedVendor("127.0.0.1:1", "x");
             Assert.Throws<Exception>(() => new UGLSendInterface("BE", "B-9999").LoadData());
+        }
+    
+        [Fact]
+        public void SendUGLModeRefusesWithoutLicenceAndItsFormsSend()
+        {
+            using (var ftp = new LocalFtpServer())
+            {
+                UglTests.SeedVendor(ftp.Server, "secret");
+                TestDb.Reset("tbl_License");
+                Directory.CreateDirectory(Path.Combine(ftp.Root, "in"));
+                Ui.AnswerMessageBoxes();
+                ProgramTests.RunProgram("SendUGL", "BE", "B-1001");
+                Assert.Equal(new[] { "Für die UGL-Schnittstelle wurde keine Lizenz gefunden." }, Ui.Messages);
+
+                // Behind the licence check, as Program opens them.
+                using (var form = new frmUGLSendOrder(new UGLSendInterface("BE", "B-1001")))
+                {
+                    form.Show();
+                    Assert.Equal("70001 Großhandel Nord", Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "teVendor").Text);
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "teName1").Text = "Baustelle Süd";
+                    Ui.Get<DevExpress.XtraEditors.SimpleButton>(form, "bbiSend").PerformClick();
+                }
+                using (var form = new frmUGLSendQuoteRequest(new UGLSendInterface("AN", "P-2001")))
+                {
+                    form.Show();
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "teAdditionalInfo").Text = "Bitte bis Freitag";
+                    Ui.Get<DevExpress.XtraEditors.SimpleButton>(form, "bbiSend").PerformClick();
+                }
+                Assert.Equal(new[] { "Bestellung 'B-1001' erfolgreich versendet.", "Preisanfrage 'P-2001' erfolgreich versendet." }, Ui.Messages.Skip(1));
+                var records = Directory.GetFiles(Path.Combine(ftp.Root, "in")).OrderBy(m => m)
+                    .Select(m => UGLRecord.GetUGLRecordFromBuffer(File.ReadAllText(m), UGLVersionEnum.Version04)).ToList();
+                Assert.Equal("Baustelle Süd", records[0].AddressData.Name1);
+                Assert.Equal("Bitte bis Freitag", records[1].HeadData.CustomText);
+                Assert.True(new UGLSendInterface("AN", "P-2001").CheckQuoteRequestJustSent());
+            }
         }
     }
 }

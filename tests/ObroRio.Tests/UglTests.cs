@@ -6,6 +6,8 @@ using ObroRio.Domain.UGL;
 using ObroRio.Extensions;
 using ObroRio.Interface;
 using ObroRio.MCModel;
+using ObroRio.UI.Controls;
+using ObroRio.UI.Forms;
 using Xunit;
 
 namespace ObroRio.Tests
@@ -222,6 +224,52 @@ namespace ObroRio.Tests
                 I_UGLIn failed = uow.GetObjectByKey<I_UGLIn>(broken);
                 Assert.True(failed.Processed);
                 Assert.Contains("Exception in ProcessUGLToObroRio", failed.ErrorMessage);
+            }
+        }
+    
+        [Fact]
+        public void ReaderShowsStoredMessageAndReceivesFromFolder()
+        {
+            SeedVendor("127.0.0.1:1", "x");
+            string dir = TestDb.TempDir();
+            using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+            {
+                new I_UGLIn(uow) { FileName = "B0261213.001", VendorNo = Vendor, Buffer = UglFile("04.00") };
+                new I_InterfaceData(uow) { Name = I_InterfaceData.UGLInterfaceName, IsReadUGLFromFileDirectoryActive = true, UGLFileDirectory = dir };
+                uow.CommitChanges();
+            }
+            using (var form = new frmUGLReader())
+            {
+                form.Show();
+                var list = Ui.Get<DevExpress.XtraEditors.ListBoxControl>(form, "lbMessages");
+                var view = Ui.Get<ctrlUGLDataView>(form, "ctrlDataView");
+                Assert.Equal("B-1001", Ui.Get<DevExpress.XtraEditors.TextEdit>(view, "teRequestNo").Text);
+                Assert.Equal("(AB) Auftragsbestätigung  des GH zum HW", Ui.Get<DevExpress.XtraEditors.TextEdit>(view, "teInquiryType").Text);
+                Assert.Equal("Musterstadt", Ui.Get<DevExpress.XtraEditors.TextEdit>(view, "teADRCity").Text);
+                Assert.Equal(2, ((System.Collections.IList)Ui.Get<DevExpress.XtraGrid.GridControl>(view, "gridControl1").DataSource).Count);
+
+                File.WriteAllText(Path.Combine(dir, "B0261214.001"), UglFile("02.00"));
+                Ui.Call(form, "bbiReceiveDirectory_Click", null, EventArgs.Empty);
+                Assert.Equal(2, list.Items.Count);
+                Assert.Equal("B0261214.001", ((I_UGLIn)list.SelectedItem).FileName);
+                Assert.Equal("02.00", Ui.Get<DevExpress.XtraEditors.TextEdit>(view, "teVersion").Text);
+            }
+        }
+
+        [Fact]
+        public void ProcessUGLModeMakesDocument()
+        {
+            SeedVendor("127.0.0.1:1", "x");
+            using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+            {
+                new I_UGLIn(uow) { FileName = "B0261214.001", VendorNo = Vendor, Typ = "AB", Buffer = UglFile("02.00") };
+                uow.CommitChanges();
+            }
+            ProgramTests.RunProgram("ProcessUGL");
+            using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+            {
+                Assert.Equal(2, uow.Query<I_UGL_Belege>().Single().I_UGL_Belege_Positionen.Count);
+                Assert.True(uow.Query<I_UGLIn>().Single().Processed);
             }
         }
     }

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using log4net;
 using DevExpress.XtraEditors;
 using ObroRio.MCModel;
-using ObroRio.UI.Framework;
-using ObroRio.UI.Extensions;
 
 namespace ObroRio.UI.Controls
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ObroRio.CoreLib;
 using ObroRio.Interface;
 using System.ComponentModel;
 using System.Drawing;
