@@ -42,11 +42,6 @@ namespace ObroRio.Interface
 
         public IDSWarenkorbInterface(string orderNumber, string vendorNumber)
         {
-            if (Guard.CheckIsNullOrWhiteSpace(orderNumber))
-                throw new ArgumentException("Es wurde keine Bestellnummer übergeben.", "orderNumber");
-            if (Guard.CheckIsNullOrWhiteSpace(vendorNumber))
-                throw new ArgumentException("Es wurde keine Lieferantennummer übergeben.", "vendorNumber");
-
             OrderNumber = orderNumber;
             this.vendorNumber = vendorNumber;
             dataSession = new UnitOfWork(XpoDefault.DataLayer);
@@ -122,8 +117,6 @@ namespace ObroRio.Interface
                 throw new Exception(string.Format("Die Bestellung '{0}' konnte in der Datenbank nicht gefunden werden.", OrderNumber));
 
             order = dataSession.Query<FA02_Bestellung>().First(m => m.Nummer == OrderNumber);
-            if (!Guard.CheckIsNullOrWhiteSpace(order.Lieferant) && order.Lieferant != vendorNumber)
-                log.Warn(string.Format("Bestellung '{0}' hat den Lieferanten '{1}', der Warenkorb geht an '{2}'.", OrderNumber, order.Lieferant, vendorNumber));
 
             vendor = dataSession.GetObjectByKey<AD_Adressen>(vendorNumber);
             if (Guard.CheckIsNull(vendor))
@@ -243,12 +236,7 @@ namespace ObroRio.Interface
         private static int GetHookPort()
         {
             string setting = ConfigurationManager.AppSettings[HookPortSettingName];
-            if (Guard.CheckIsNullOrWhiteSpace(setting))
-                return DefaultHookPort;
-            int port;
-            if (!int.TryParse(setting.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out port) || port < 1 || port > 65535)
-                throw new Exception(string.Format("Die Einstellung '{0}' = '{1}' ist kein gültiger Port.", HookPortSettingName, setting));
-            return port;
+            return Guard.CheckIsNullOrWhiteSpace(setting) ? DefaultHookPort : int.Parse(setting, CultureInfo.InvariantCulture);
         }
 
         private static string FormField(string name, string value)
@@ -262,10 +250,6 @@ namespace ObroRio.Interface
                 log.Warn(string.Format("Position {0} ({1}): Fehler {2} vom Shop: {3}", position.PosNr, item.ArtNo, item.Fehlercode, item.Fehlertext));
             if (!Guard.CheckIsNullOrWhiteSpace(item.Hinweis))
                 log.Info(string.Format("Position {0} ({1}): Hinweis vom Shop: {2}", position.PosNr, item.ArtNo, item.Hinweis));
-            if (item.ItemCharaSpecified && item.ItemChara != typeOrderItemItemChara.normal)
-                log.Info(string.Format("Position {0} ({1}) ist im Shop als '{2}' gekennzeichnet.", position.PosNr, item.ArtNo, item.ItemChara));
-            if (item.TechnClarificationSpecified && item.TechnClarification == tgYesNo.Yes)
-                log.Info(string.Format("Position {0} ({1}) bedarf technischer Klärung.", position.PosNr, item.ArtNo));
 
             if (!Guard.CheckIsNullOrWhiteSpace(item.ArtNo))
                 position.ArtikelNr = item.ArtNo.Trim();

@@ -196,8 +196,6 @@ namespace ObroRio.Domain.Warenkorb13 {
 
     public typeOrderInfoModeOfShipment ModeOfShipment { get; set; }
 
-    public string Cur { get; set; }
-
     public string ZusatzText { get; set; }
 
     public string Kommission { get; set; }
@@ -245,11 +243,6 @@ namespace ObroRio.Domain.Warenkorb13 {
   [XmlType(Namespace = WarenkorbNamespace.Value)]
   public class OrderItem {
 
-    public typeOrderItemItemChara ItemChara { get; set; }
-
-    [XmlIgnore]
-    public bool ItemCharaSpecified { get; set; }
-
     public RefItems RefItems { get; set; }
 
     public string ArtNo { get; set; }
@@ -283,11 +276,6 @@ namespace ObroRio.Domain.Warenkorb13 {
     [XmlIgnore]
     public bool PriceBasisSpecified { get; set; }
 
-    public tgYesNo TechnClarification { get; set; }
-
-    [XmlIgnore]
-    public bool TechnClarificationSpecified { get; set; }
-
     public string Hinweis { get; set; }
 
     /// <summary>An integer: only "1" is listed, other codes are free.</summary>
@@ -304,11 +292,5 @@ namespace ObroRio.Domain.Warenkorb13 {
   public class RefItems {
 
     public string Customer { get; set; }
-
-    public string CustomerSubNo { get; set; }
-
-    public string Supplier { get; set; }
-
-    public string SupplierSubNo { get; set; }
   }
 }
