@@ -186,6 +186,14 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
 
         internal override int LayoutHeight { get { return 0; } }
+
+        // Mono keeps a multiline box at its first height when the editor is resized before it is
+        // shown; the box follows the editor's size here.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            TextBox.Size = ClientSize;
+        }
     }
 
     /// <summary>A text box with a drop-down button on the right that opens a popup control.</summary>
