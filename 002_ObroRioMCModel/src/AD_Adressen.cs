@@ -13,11 +13,6 @@ namespace ObroRio.MCModel
     {
         private string fAdressenNr;
         private string fName1;
-        private string fName2;
-        private string fStrasse;
-        private string fLand;
-        private string fPLZ;
-        private string fOrt;
 
         public AD_Adressen(Session session) : base(session)
         {
@@ -40,41 +35,6 @@ namespace ObroRio.MCModel
         {
             get { return fName1; }
             set { SetPropertyValue<string>("Name1", ref fName1, value); }
-        }
-
-        [Size(40)]
-        public string Name2
-        {
-            get { return fName2; }
-            set { SetPropertyValue<string>("Name2", ref fName2, value); }
-        }
-
-        [Size(40)]
-        public string Strasse
-        {
-            get { return fStrasse; }
-            set { SetPropertyValue<string>("Strasse", ref fStrasse, value); }
-        }
-
-        [Size(3)]
-        public string Land
-        {
-            get { return fLand; }
-            set { SetPropertyValue<string>("Land", ref fLand, value); }
-        }
-
-        [Size(10)]
-        public string PLZ
-        {
-            get { return fPLZ; }
-            set { SetPropertyValue<string>("PLZ", ref fPLZ, value); }
-        }
-
-        [Size(40)]
-        public string Ort
-        {
-            get { return fOrt; }
-            set { SetPropertyValue<string>("Ort", ref fOrt, value); }
         }
     }
 }

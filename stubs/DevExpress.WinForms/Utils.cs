@@ -69,7 +69,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
     }
 
     /// <summary>Colours and font of an element. Controls that honour it listen to Changed.</summary>

@@ -720,12 +720,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             provider.SetError(control, errorText ?? string.Empty);
         }
 
-        public string GetError(Control control)
-        {
-            string text;
-            return control != null && errors.TryGetValue(control, out text) ? text : string.Empty;
-        }
-
         public bool HasErrors { get { return errors.Count > 0; } }
 
         protected override void Dispose(bool disposing)

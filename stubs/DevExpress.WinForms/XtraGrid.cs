@@ -201,19 +201,11 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class OptionsColumn
-    {
-        public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
-    }
-
     public class GridColumn
     {
         public GridColumn()
         {
             DisplayFormat = new FormatInfo();
-            OptionsColumn = new OptionsColumn();
             Width = 75;
             MinWidth = 20;
             VisibleIndex = -1;
@@ -229,25 +221,13 @@ namespace DevExpress.XtraGrid.Columns
         public int MaxWidth { get; set; }
         public UnboundColumnType UnboundType { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
-        public OptionsColumn OptionsColumn { get; private set; }
-        public ColumnView View { get; internal set; }
     }
 
     public class GridColumnCollection : Collection<GridColumn>
     {
-        private readonly ColumnView view;
-
-        internal GridColumnCollection(ColumnView view) { this.view = view; }
-
         public void AddRange(GridColumn[] columns)
         {
             foreach (var c in columns) Add(c);
-        }
-
-        protected override void InsertItem(int index, GridColumn item)
-        {
-            item.View = view;
-            base.InsertItem(index, item);
         }
     }
 }
@@ -258,19 +238,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDataEventArgs : EventArgs
     {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, bool isGetData)
+        public CustomColumnDataEventArgs(GridColumn column, object row, bool isGetData)
         {
             Column = column;
-            ListSourceRowIndex = listSourceRowIndex;
             Row = row;
             IsGetData = isGetData;
         }
 
         public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex { get; private set; }
         public object Row { get; private set; }
         public bool IsGetData { get; private set; }
-        public bool IsSetData { get { return !IsGetData; } }
         public object Value { get; set; }
     }
 
@@ -289,7 +266,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public abstract class ColumnView : BaseView
     {
-        protected ColumnView() { Columns = new GridColumnCollection(this); }
+        protected ColumnView() { Columns = new GridColumnCollection(); }
 
         public GridColumnCollection Columns { get; private set; }
 
@@ -307,7 +284,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             if (row == null) return null;
             if (column.UnboundType == UnboundColumnType.Bound) return GetFieldValue(row, column.FieldName);
-            var args = new CustomColumnDataEventArgs(column, rowHandle, row, true);
+            var args = new CustomColumnDataEventArgs(column, row, true);
             CustomUnboundColumnData?.Invoke(this, args);
             return args.Value;
         }

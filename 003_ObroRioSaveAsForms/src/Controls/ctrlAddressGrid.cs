@@ -74,7 +74,7 @@ namespace ObroRio.SaveAs.Controls
                 grid.Rows[0].Selected = true;
         }
 
-        public ADAdressen SelectedAddress
+        private ADAdressen SelectedAddress
         {
             get { return grid.SelectedRows.Count == 0 ? null : grid.SelectedRows[0].DataBoundItem as ADAdressen; }
         }
