@@ -82,10 +82,13 @@ namespace DevExpress.Xpo
             return "\"" + name.Replace("\"", "\"\"") + "\"";
         }
 
-        /// <summary>Creates the table, its missing columns and unique indexes once per database.</summary>
+        /// <summary>
+        /// Creates the table, this class's missing columns and its unique indexes once per database
+        /// and class: two classes may map to one table.
+        /// </summary>
         public void EnsureTable(NpgsqlConnection connection)
         {
-            if (createdTables.ContainsKey(connection.ConnectionString + "|" + Table)) return;
+            if (createdTables.ContainsKey(connection.ConnectionString + "|" + Type.FullName)) return;
             var statements = new List<string>();
             string keyColumn = Quote(Key.Column) + " " + (AutoKey ? "serial" : SqlType(Key.Property.PropertyType)) + " PRIMARY KEY";
             statements.Add("CREATE TABLE IF NOT EXISTS " + Quote(Table) + " (" + keyColumn + ")");
@@ -110,7 +113,7 @@ namespace DevExpress.Xpo
                     }
                 }
             }
-            createdTables[connection.ConnectionString + "|" + Table] = true;
+            createdTables[connection.ConnectionString + "|" + Type.FullName] = true;
         }
 
         /// <summary>Value of a property as a SQL parameter.</summary>

@@ -224,7 +224,7 @@ namespace DevExpress.Xpo
 
         private static string MapKey(Type type, object key)
         {
-            return ClassInfo.Get(type).Table + "|" + Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture);
+            return type.FullName + "|" + Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 
