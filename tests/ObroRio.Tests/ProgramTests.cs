@@ -81,6 +81,56 @@ namespace ObroRio.Tests
         }
 
         [Fact]
+        public void VendorDataAddsConfigurationsAndKeepsOtherVendorsNullSettings()
+        {
+            UglTests.SeedVendor("127.0.0.1:1", "x");
+            using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+            {
+                new AD_Adressen(uow) { AdressenNr = "70003", Name1 = "Elektro Meyer" };
+                uow.CommitChanges();
+            }
+            Ui.AnswerMessageBoxes();
+            using (var form = new frmVendorData())
+            {
+                form.Show();
+                var detail = Ui.Get<ctrlUGLLoginDataDetail>(form, "ctrlLoginDataDetail");
+                var vendors = Ui.Get<ListBoxControl>(form, "lbVendors");
+                var addresses = Ui.Get<System.Windows.Forms.ComboBox>(form, "cbAddresses");
+                // Without the UGL licence adding stays disabled; the test starts behind the check.
+                Assert.False(Ui.Get<SimpleButton>(form, "bbiAdd").Enabled);
+
+                vendors.SelectedItem = null;
+                Assert.False(detail.Enabled);
+                vendors.SelectedIndex = 1;
+                Assert.True(detail.Enabled);
+                Assert.Equal("70002", form.CurrentVendorData.Vendor.AdressenNr);
+                Ui.Get<TextEdit>(detail, "teCustNoAtVendor").EditValue = "W-77";
+
+                addresses.SelectedItem = ((System.Collections.Generic.List<AD_Adressen>)addresses.DataSource).Single(m => m.AdressenNr == UglTests.Vendor);
+                Ui.Call(form, "bbiAdd_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "Für diesen Lieferanten existiert bereits eine Konfiguration." }, Ui.Messages);
+                addresses.SelectedItem = ((System.Collections.Generic.List<AD_Adressen>)addresses.DataSource).Single(m => m.AdressenNr == "70003");
+                Ui.Call(form, "bbiAdd_Click", null, EventArgs.Empty);
+                Assert.Same(form.CurrentVendorData, vendors.SelectedItem);
+                Assert.Equal("70003", form.CurrentVendorData.Vendor.AdressenNr);
+                Ui.Get<TextEdit>(detail, "teCustNoAtVendor").EditValue = "K-3";
+                Ui.Call(form, "bbiSave_Click", null, EventArgs.Empty);
+            }
+            using (var uow = new UnitOfWork(Session.DefaultSession.DataLayer))
+            {
+                var saved = uow.Query<I_VendorInterfaceData>().ToList();
+                Assert.Equal(3, saved.Count);
+                I_VendorInterfaceData second = saved.Single(m => m.Vendor.AdressenNr == "70002");
+                Assert.Equal("W-77", second.VendorCustomerNumber);
+                Assert.Null(second.UGLVersion);
+                Assert.Null(second.IsFTPUGLOn);
+                Assert.Null(second.UGLFTPServer);
+                Assert.Null(second.UGLFTPUploadFolder);
+                Assert.Equal("K-3", saved.Single(m => m.Vendor.AdressenNr == "70003").VendorCustomerNumber);
+            }
+        }
+
+        [Fact]
         public void ListWindowsShowTheirRowsAndBackupConfigSaves()
         {
             TestDb.Reset("tbl_I_IDSInstance", "tbl_Logging", "tbl_J_JobConfiguration");

@@ -40,11 +40,17 @@ namespace ObroRio.UI.Controls
         {
             try
             {
+                // SetData runs for each selected vendor: the handlers attached by the previous call
+                // are detached first, so loading the editors does not write into the new vendor.
+                foreach (BaseEdit edit in new BaseEdit[] { teCustNoAtVendor, rgUGLVersion, teFtpServer, teFtpUser, tePassword, teDownloadDir, teUploadDir })
+                    edit.EditValueChanged -= EditValueChanged;
+                ceFTPData.CheckedChanged -= ceFTPData_CheckedChanged;
                 // A null setting counts as off. The FTP group is enabled only while the checkbox
                 // is checked.
                 if (ParentFrm.CurrentVendorData.IsFTPUGLOn.HasValue)
                     lcgFTPData.Enabled = ceFTPData.Checked = ParentFrm.CurrentVendorData.IsFTPUGLOn.Value;
                 else lcgFTPData.Enabled = ceFTPData.Checked = false;
+                ceFTPData.CheckedChanged += ceFTPData_CheckedChanged;
                 teCustNoAtVendor.EditValue = ParentFrm.CurrentVendorData.VendorCustomerNumber;
                 // Handlers are attached only after the value is loaded, so filling the editor does
                 // not write the value back into CurrentVendorData.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -11,7 +12,8 @@ namespace ObroRio.UI.Forms
 {
     /// <summary>
     /// The vendors' interface settings: the selected vendor's UGL settings are edited in
-    /// ctrlUGLLoginDataDetail and saved with the button.
+    /// ctrlUGLLoginDataDetail and saved with the button. A configuration is added for an address
+    /// chosen below the list.
     /// </summary>
     public class frmVendorData : XtraForm
     {
@@ -23,13 +25,21 @@ namespace ObroRio.UI.Forms
         private ctrlUGLLoginDataDetail ctrlLoginDataDetail;
         private PanelControl pnlButtons;
         private SimpleButton bbiSave;
+        private ComboBox cbAddresses;
+        private SimpleButton bbiAdd;
+        private List<I_VendorInterfaceData> vendors;
 
         public frmVendorData()
         {
             InitializeComponent();
             Text = ConstStrings.VendorConfigFrmName;
             ctrlLoginDataDetail.DoInit(this);
-            lbVendors.DataSource = dataSession.Query<I_VendorInterfaceData>().OrderBy(m => m.ToString()).ToList();
+            // Adding a configuration is editing too: without the UGL licence it stays disabled.
+            cbAddresses.Enabled = bbiAdd.Enabled = License.IsUGLLicensed();
+            cbAddresses.DataSource = dataSession.Query<AD_Adressen>().OrderBy(m => m.AdressenNr).ToList();
+            cbAddresses.Format += (sender, e) => e.Value = ((AD_Adressen)e.ListItem).ToNumberAndName();
+            vendors = dataSession.Query<I_VendorInterfaceData>().OrderBy(m => m.ToString()).ToList();
+            lbVendors.DataSource = vendors;
             lbVendors.SelectedIndexChanged += lbVendors_SelectedIndexChanged;
             lbVendors_SelectedIndexChanged(lbVendors, EventArgs.Empty);
         }
@@ -42,10 +52,32 @@ namespace ObroRio.UI.Forms
         private void lbVendors_SelectedIndexChanged(object sender, EventArgs e)
         {
             var vendorData = lbVendors.SelectedItem as I_VendorInterfaceData;
+            // Nothing can be edited while no vendor is selected.
+            ctrlLoginDataDetail.Enabled = !Guard.CheckIsNull(vendorData);
             if (Guard.CheckIsNull(vendorData))
                 return;
             CurrentVendorData = vendorData;
             ctrlLoginDataDetail.SetData();
+        }
+
+        /// <summary>
+        /// Adds a configuration for the chosen address and selects it; it is stored with Speichern.
+        /// </summary>
+        private void bbiAdd_Click(object sender, EventArgs e)
+        {
+            var address = cbAddresses.SelectedItem as AD_Adressen;
+            if (Guard.CheckIsNull(address))
+                return;
+            if (vendors.Any(m => m.Vendor != null && m.Vendor.AdressenNr == address.AdressenNr))
+            {
+                XtraMessageBox.Show(ConstStrings.VendorExists, ConstStrings.VendorConfigFrmName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            var vendorData = new I_VendorInterfaceData(dataSession) { Vendor = address };
+            vendors.Add(vendorData);
+            lbVendors.DataSource = null;
+            lbVendors.DataSource = vendors;
+            lbVendors.SelectedItem = vendorData;
         }
 
         private void bbiSave_Click(object sender, EventArgs e)
@@ -78,6 +110,8 @@ namespace ObroRio.UI.Forms
             ctrlLoginDataDetail = new ctrlUGLLoginDataDetail();
             pnlButtons = new PanelControl();
             bbiSave = new SimpleButton();
+            cbAddresses = new ComboBox();
+            bbiAdd = new SimpleButton();
             splitContainer.SuspendLayout();
             SuspendLayout();
 
@@ -96,7 +130,17 @@ namespace ObroRio.UI.Forms
             bbiSave.Click += bbiSave_Click;
             pnlButtons.Dock = DockStyle.Bottom;
             pnlButtons.Height = 38;
+            cbAddresses.Name = "cbAddresses";
+            cbAddresses.DropDownStyle = ComboBoxStyle.DropDownList;
+            cbAddresses.FormattingEnabled = true;
+            cbAddresses.SetBounds(228, 8, 300, 22);
+            bbiAdd.Name = "bbiAdd";
+            bbiAdd.Text = "Konfiguration hinzufügen";
+            bbiAdd.SetBounds(536, 6, 170, 26);
+            bbiAdd.Click += bbiAdd_Click;
             pnlButtons.Controls.Add(bbiSave);
+            pnlButtons.Controls.Add(cbAddresses);
+            pnlButtons.Controls.Add(bbiAdd);
 
             ClientSize = new System.Drawing.Size(900, 480);
             Controls.Add(splitContainer);
