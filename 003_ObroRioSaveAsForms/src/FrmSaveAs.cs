@@ -276,13 +276,14 @@ namespace ObroRio.SaveAs.Forms
         }
 
         /// <summary>
-        /// Called by the address grid. It clears nothing directly; the project and folder lists are
-        /// reloaded for the new address.
+        /// Called by the address grid. The new address starts without a project, and the project
+        /// and folder lists are reloaded for it.
         /// </summary>
         internal void OnAddressChanged(string addressNo, string addressType)
         {
             CurrentAddressNo = addressNo;
             CurrentAdressType = addressType;
+            textEditProjectNo.Text = CurrentProjectNo = null;
             LoadProjects();
             LoadFolders();
         }

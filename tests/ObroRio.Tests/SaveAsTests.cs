@@ -50,12 +50,21 @@ namespace ObroRio.Tests
                 Assert.False(Ui.Get<SimpleButton>(form, "btnSave").Enabled);
                 Assert.Equal("Dokumente", form.DocumentPath);
                 form.ServerPath = server;
+                Assert.Equal("77", form.CurrentProjectNo);
+                ListBoxControl projects = Ui.Get<ListBoxControl>(form, "listBoxProjects");
+                ListBoxControl folders = Ui.Get<ListBoxControl>(form, "listBoxFolder");
+
+                // Another address starts without the first address's project, with its own folders.
+                Ui.Get<TextEdit>(form, "textEditSearchString").Text = "Schulze";
+                Ui.Call(form, "btnDoSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("10024", form.CurrentAddressNo);
+                Assert.Null(form.CurrentProjectNo);
+                Assert.Equal("", Ui.Get<TextEdit>(form, "textEditProjectNo").Text);
+                Assert.Equal(new[] { "Angebote", "E-Mail Eingang" }, ((System.Collections.Generic.List<Folder>)folders.DataSource).Select(m => m.Name).ToArray());
 
                 Ui.Get<TextEdit>(form, "textEditSearchString").Text = "Meier";
                 Ui.Call(form, "btnDoSearch_Click", null, EventArgs.Empty);
                 Assert.Equal("10023", form.CurrentAddressNo);
-                ListBoxControl projects = Ui.Get<ListBoxControl>(form, "listBoxProjects");
-                ListBoxControl folders = Ui.Get<ListBoxControl>(form, "listBoxFolder");
                 // The address's first project is selected with the list, and the folders follow it.
                 Assert.Equal("77 Neubau", ((Project)projects.SelectedItem).Text);
                 Assert.Equal("77", form.CurrentProjectNo);
