@@ -81,12 +81,14 @@ namespace ObroRio.UI.Forms
             this.Controls.Add(this.grpAddress);
             this.Controls.Add(this.bbiSend);
             this.Controls.Add(this.bbiCancel);
-            this.ClientSize = new System.Drawing.Size(529, 310);
             this.ControlBox = false;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmUGLSendQuoteRequest";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Preisanfrage senden";
+            // Set after the caption: under Mono a form without caption text has no title bar, and the
+            // title bar added later would take its height from the client area under the buttons.
+            this.ClientSize = new System.Drawing.Size(529, 310);
             this.grpAddress.ResumeLayout(false);
             this.ResumeLayout(false);
         }
