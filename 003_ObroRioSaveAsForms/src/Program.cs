@@ -4,6 +4,9 @@ using System.Windows.Forms;
 using log4net;
 using ObroRio.SaveAs.Forms;
 
+// The log4net configuration that ships beside the exe, as in ObroRio.UI.exe.
+[assembly: log4net.Config.XmlConfigurator(ConfigFile = "log4net.config")]
+
 namespace ObroRio.SaveAs
 {
     /// <summary>
