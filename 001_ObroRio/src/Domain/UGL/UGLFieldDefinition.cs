@@ -8,8 +8,8 @@ using ObroRio.Interface;
 namespace ObroRio.Domain.UGL
 {
     /// <summary>
-    /// Position eines Feldes im UGL-Satz: 1-basiert, Start und End inklusive, wie in
-    /// shared/UGL-FORMAT.md. Liest und schreibt den Feldwert in einer Zeile.
+    /// Position eines Feldes im UGL-Satz: 1-basiert, Start und End inklusive. Liest und schreibt
+    /// den Feldwert in einer Zeile.
     /// </summary>
     public class UGLFieldDefinition : IUGLFieldDefinition
     {

@@ -4,7 +4,7 @@ namespace ObroRio.Domain.UGL
 {
     /// <summary>
     /// Rechnungs-/Gutschriftsdaten des GH (RGD-Satz). Ab Pos. 16 stammt das Layout nur aus einer
-    /// Quelle (siehe shared/UGL-FORMAT.md); wird nur gelesen.
+    /// Quelle; wird nur gelesen.
     /// </summary>
     [Serializable]
     public class UGLInvoiceData

@@ -7,7 +7,7 @@ using ObroRio.MCModel;
 namespace ObroRio.Domain.UGL
 {
     /// <summary>
-    /// Eine UGL-Nachricht (Satzlänge 200, Layout siehe shared/UGL-FORMAT.md): Kopf, abweichende
+    /// Eine UGL-Nachricht (Satzlänge 200): Kopf, abweichende
     /// Adresse, Positionen und Rechnungsdaten. Wird mit dem BinaryFormatter serialisiert.
     /// </summary>
     [Serializable]
