@@ -80,10 +80,5 @@ namespace ObroRio.Extensions
         {
             return value == DateTime.MinValue;
         }
-
-        public static bool IsEmptyDateTime(this DateTime? value)
-        {
-            return !value.HasValue || value.Value == DateTime.MinValue;
-        }
     }
 }

@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraWaitForm;
 
@@ -38,16 +37,12 @@ namespace DevExpress.XtraWaitForm
         {
             DoubleBuffered = true;
             ResizeRedraw = true;
-            AppearanceCaption = new AppearanceObject();
-            AppearanceDescription = new AppearanceObject();
             timer.Tick += (s, e) => { step = (step + 1) % 8; Invalidate(new Rectangle(0, 0, Height, Height)); };
             Size = new Size(246, 66);
         }
 
         public string Caption { get { return caption; } set { caption = value ?? string.Empty; Invalidate(); } }
         public string Description { get { return description; } set { description = value ?? string.Empty; Invalidate(); } }
-        public AppearanceObject AppearanceCaption { get; private set; }
-        public AppearanceObject AppearanceDescription { get; private set; }
 
         protected override void OnVisibleChanged(EventArgs e)
         {
@@ -68,14 +63,13 @@ namespace DevExpress.XtraWaitForm
                     g.FillEllipse(b, cx + (int)(radius * Math.Cos(angle)) - 3, cy + (int)(radius * Math.Sin(angle)) - 3, 6, 6);
             }
             int x = size + 16;
-            var captionFont = AppearanceCaption.Font ?? new Font(Font.FontFamily, Font.Size + 2, FontStyle.Bold);
-            var descriptionFont = AppearanceDescription.Font ?? Font;
+            var captionFont = new Font(Font.FontFamily, Font.Size + 2, FontStyle.Bold);
             var textArea = new Rectangle(x, 0, Math.Max(0, Width - x - 4), Height);
             var top = new Rectangle(textArea.X, textArea.Y, textArea.Width, Height / 2);
             var bottom = new Rectangle(textArea.X, Height / 2, textArea.Width, Height / 2);
             TextRenderer.DrawText(g, caption, captionFont, top, ForeColor, TextFormatFlags.Left | TextFormatFlags.Bottom | TextFormatFlags.EndEllipsis);
-            TextRenderer.DrawText(g, description, descriptionFont, bottom, ForeColor, TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.EndEllipsis);
-            if (AppearanceCaption.Font == null) captionFont.Dispose();
+            TextRenderer.DrawText(g, description, Font, bottom, ForeColor, TextFormatFlags.Left | TextFormatFlags.Top | TextFormatFlags.EndEllipsis);
+            captionFont.Dispose();
         }
 
         protected override void Dispose(bool disposing)

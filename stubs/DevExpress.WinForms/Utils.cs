@@ -67,15 +67,12 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
     }
 
-    /// <summary>Colours and font of an element. Controls that honour it listen to Changed.</summary>
+    /// <summary>Colours of an element. Controls that honour it listen to Changed.</summary>
     public class AppearanceObject
     {
         private Color backColor = Color.Empty, foreColor = Color.Empty;
-        private Font font;
         internal event EventHandler Changed;
 
         public AppearanceObject() { Options = new AppearanceOptions(); }
@@ -91,13 +88,7 @@ namespace DevExpress.Utils
         public Color ForeColor
         {
             get { return foreColor; }
-            set { foreColor = value; Options.UseForeColor = !value.IsEmpty; Changed?.Invoke(this, EventArgs.Empty); }
-        }
-
-        public Font Font
-        {
-            get { return font; }
-            set { font = value; Options.UseFont = value != null; Changed?.Invoke(this, EventArgs.Empty); }
+            set { foreColor = value; Changed?.Invoke(this, EventArgs.Empty); }
         }
     }
 }

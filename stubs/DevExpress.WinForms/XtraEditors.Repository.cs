@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
     }
@@ -33,7 +32,6 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>One choice of a RadioGroup: Value becomes the group's EditValue, Description is shown.</summary>
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }

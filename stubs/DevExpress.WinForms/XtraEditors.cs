@@ -526,15 +526,9 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }
 
-        public int SelectedIndex
-        {
-            get { return IndexOf(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
-        }
-
         protected override string DisplayText
         {
-            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i].Description : string.Empty; }
+            get { int i = IndexOf(EditValue); return i >= 0 ? Properties.Items[i].Description : string.Empty; }
         }
 
         private int IndexOf(object value)
@@ -686,11 +680,7 @@ namespace DevExpress.XtraEditors
 
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text, caption, buttons, icon); }
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
     }
 }
 

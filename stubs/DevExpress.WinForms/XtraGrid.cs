@@ -115,9 +115,8 @@ namespace DevExpress.XtraGrid
             if (view == null) { Grid.ResumeLayout(); return; }
 
             var columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
-            bool autoWidth = view.OptionsView.ColumnAutoWidth;
-            Grid.AutoSizeColumnsMode = autoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            Grid.ScrollBars = autoWidth ? ScrollBars.Vertical : ScrollBars.Both;
+            Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            Grid.ScrollBars = ScrollBars.Vertical;
             foreach (var c in columns)
             {
                 var col = new DataGridViewTextBoxColumn
@@ -127,8 +126,7 @@ namespace DevExpress.XtraGrid
                     SortMode = DataGridViewColumnSortMode.NotSortable,
                     MinimumWidth = Math.Max(2, c.MinWidth),
                 };
-                if (autoWidth) col.FillWeight = Math.Max(1, c.Width);
-                else col.Width = Math.Max(col.MinimumWidth, c.Width);
+                col.FillWeight = Math.Max(1, c.Width);
                 Grid.Columns.Add(col);
             }
             Grid.ReadOnly = !view.OptionsBehavior.Editable;
@@ -318,7 +316,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowPreview { get; set; }
-        public bool ColumnAutoWidth { get; set; } = true;
     }
 
     public class GridOptionsBehavior

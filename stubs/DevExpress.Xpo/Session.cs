@@ -41,8 +41,7 @@ namespace DevExpress.Xpo
     }
 
     /// <summary>
-    /// Keeps one object per row (identity map). A plain session writes on Save and Delete; a
-    /// UnitOfWork collects the changes and writes them in CommitChanges.
+    /// Keeps one object per row (identity map); a UnitOfWork writes the changes in CommitChanges.
     /// </summary>
     public class Session : IDisposable
     {
@@ -82,19 +81,6 @@ namespace DevExpress.Xpo
             if (identityMap.TryGetValue(MapKey(type, key), out known)) return known;
             ClassInfo info = ClassInfo.Get(type);
             return Load(type, " WHERE " + ClassInfo.Quote(info.Key.Column) + " = @key", key).FirstOrDefault();
-        }
-
-        public virtual void Save(XPBaseObject obj)
-        {
-            using (NpgsqlConnection connection = Open())
-                Write(connection, null, obj);
-        }
-
-        public virtual void Delete(XPBaseObject obj)
-        {
-            if (obj.IsNewObject) { Tracked.Remove(obj); return; }
-            using (NpgsqlConnection connection = Open())
-                DeleteRow(connection, null, obj);
         }
 
         public virtual void Dispose()
@@ -208,20 +194,6 @@ namespace DevExpress.Xpo
             Register(obj);
         }
 
-        internal void DeleteRow(NpgsqlConnection connection, NpgsqlTransaction transaction, XPBaseObject obj)
-        {
-            ClassInfo info = ClassInfo.Get(obj.GetType());
-            info.EnsureTable(connection);
-            object key = info.Key.Property.GetValue(obj);
-            using (var command = new NpgsqlCommand("DELETE FROM " + ClassInfo.Quote(info.Table) + " WHERE " + ClassInfo.Quote(info.Key.Column) + " = @key", connection, transaction))
-            {
-                command.Parameters.AddWithValue("key", ClassInfo.ToDb(key));
-                command.ExecuteNonQuery();
-            }
-            identityMap.Remove(MapKey(obj.GetType(), key));
-            Tracked.Remove(obj);
-        }
-
         private static string MapKey(Type type, object key)
         {
             return type.FullName + "|" + Convert.ToString(key, System.Globalization.CultureInfo.InvariantCulture);
@@ -229,26 +201,11 @@ namespace DevExpress.Xpo
     }
 
     /// <summary>
-    /// Collects new, changed and deleted objects and writes them in one transaction.
+    /// Collects new and changed objects and writes them in one transaction.
     /// </summary>
     public class UnitOfWork : Session
     {
-        private readonly List<XPBaseObject> deleted = new List<XPBaseObject>();
-
-        public UnitOfWork() { }
-
         public UnitOfWork(IDataLayer dataLayer) : base(dataLayer) { }
-
-        public override void Save(XPBaseObject obj)
-        {
-            Register(obj);
-        }
-
-        public override void Delete(XPBaseObject obj)
-        {
-            Tracked.Remove(obj);
-            if (!obj.IsNewObject) deleted.Add(obj);
-        }
 
         public void CommitChanges()
         {
@@ -257,11 +214,8 @@ namespace DevExpress.Xpo
             {
                 foreach (XPBaseObject obj in Tracked.ToList())
                     if (obj.IsNewObject || obj.IsChanged) Write(connection, transaction, obj);
-                foreach (XPBaseObject obj in deleted)
-                    DeleteRow(connection, transaction, obj);
                 transaction.Commit();
             }
-            deleted.Clear();
         }
     }
 

@@ -33,16 +33,6 @@ namespace DevExpress.Xpo
         {
         }
 
-        public void Save()
-        {
-            Session.Save(this);
-        }
-
-        public void Delete()
-        {
-            Session.Delete(this);
-        }
-
         protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
         {
             if (EqualityComparer<T>.Default.Equals(propertyValueHolder, newValue)) return false;

@@ -20,13 +20,13 @@ namespace ObroRio.Tests
 
             public override void handleGETRequest(HttpProcessor p)
             {
-                p.writeSuccess("text/plain");
+                p.writeSuccess();
                 p.outputStream.Write("GET " + p.http_url);
             }
 
             public override void handlePOSTRequest(HttpProcessor p, StreamReader inputData)
             {
-                p.writeSuccess("text/plain");
+                p.writeSuccess();
                 p.outputStream.Write("POST " + p.http_url + " " + inputData.ReadToEnd());
             }
         }

@@ -18,7 +18,6 @@ namespace ObroRio.Http
 
         public string http_method;
         public string http_url;
-        public string http_protocol_versionstring;
         public Dictionary<string, string> httpHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         public StreamWriter outputStream;
 
@@ -71,7 +70,6 @@ namespace ObroRio.Http
             if (tokens.Length != 3) throw new Exception("invalid http request line");
             http_method = tokens[0].ToUpper();
             http_url = tokens[1];
-            http_protocol_versionstring = tokens[2];
         }
 
         private void readHeaders()
@@ -105,10 +103,10 @@ namespace ObroRio.Http
             srv.handlePOSTRequest(this, new StreamReader(body, Encoding.UTF8));
         }
 
-        public void writeSuccess(string content_type = "text/html; charset=utf-8")
+        public void writeSuccess()
         {
             outputStream.Write("HTTP/1.0 200 OK\r\n");
-            outputStream.Write("Content-Type: " + content_type + "\r\n");
+            outputStream.Write("Content-Type: text/html; charset=utf-8\r\n");
             outputStream.Write("Connection: close\r\n\r\n");
         }
 
