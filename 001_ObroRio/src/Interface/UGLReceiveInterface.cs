@@ -163,7 +163,7 @@ namespace ObroRio.Interface
                         }
 
                         // Datei in den Verarbeitet Ordner verschieben.
-                        File.Move(fileName, Path.Combine(processedDir.FullName, String.Format("{1}-{0:dd-MM-yyyy_hh-mm-ss}", DateTime.Now, uglData.FileName)));
+                        File.Move(fileName, Path.Combine(processedDir.FullName, String.Format("{1}-{0:dd-MM-yyyy_HH-mm-ss}", DateTime.Now, uglData.FileName)));
 
                     }
                     catch (Exception ex)
@@ -177,7 +177,7 @@ namespace ObroRio.Interface
                         try
                         {
                             // Datei in den fehlerhafte_Dateien Ordner verschieben.
-                            File.Move(fileName, Path.Combine(fehlerhafteDatenDir.FullName, String.Format("{1}-{0:dd-MM-yyyy_hh-mm-ss}", DateTime.Now, fileFullName)));
+                            File.Move(fileName, Path.Combine(fehlerhafteDatenDir.FullName, String.Format("{1}-{0:dd-MM-yyyy_HH-mm-ss}", DateTime.Now, fileFullName)));
                         }
                         catch (Exception exx)
                         {
