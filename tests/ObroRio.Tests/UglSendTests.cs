@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using DevExpress.Xpo;
+using Npgsql;
 using ObroRio.Domain.UGL;
 using ObroRio.Interface;
 using ObroRio.MCModel;
@@ -141,6 +142,36 @@ namespace ObroRio.Tests
                 Assert.Equal("Baustelle Süd", records[0].AddressData.Name1);
                 Assert.Equal("Bitte bis Freitag", records[1].HeadData.CustomText);
                 Assert.True(new UGLSendInterface("AN", "P-2001").CheckQuoteRequestJustSent());
+
+                // A save that fails in the database is reported on Send; Cancel reports it too and closes.
+                Action<string> renameOrders = sql =>
+                {
+                    using (var connection = new NpgsqlConnection(DataProvider.GetConnectionString()))
+                    using (var command = new NpgsqlCommand(sql, connection))
+                    {
+                        connection.Open();
+                        command.ExecuteNonQuery();
+                    }
+                };
+                Ui.AnswerMessageBoxes();
+                using (var form = new frmUGLSendOrder(new UGLSendInterface("BE", "B-1001")))
+                {
+                    form.Show();
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "teName1").Text = "Baustelle West";
+                    renameOrders("ALTER TABLE \"FA02_Bestellung\" RENAME TO \"FA02_Bestellung_weg\"");
+                    try
+                    {
+                        Ui.Get<DevExpress.XtraEditors.SimpleButton>(form, "bbiSend").PerformClick();
+                        Assert.True(form.Visible);
+                        Ui.Get<DevExpress.XtraEditors.SimpleButton>(form, "bbiCancel").PerformClick();
+                        Assert.False(form.Visible);
+                    }
+                    finally
+                    {
+                        renameOrders("ALTER TABLE \"FA02_Bestellung_weg\" RENAME TO \"FA02_Bestellung\"");
+                    }
+                }
+                Assert.Equal(new[] { "Beim Versenden der Bestellung 'B-1001' ist ein Fehler aufgetreten.", "Fehler beim Speichern der Formulareingaben in der Datenbank." }, Ui.Messages);
             }
         }
     }

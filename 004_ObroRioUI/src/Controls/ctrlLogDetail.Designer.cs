@@ -125,7 +125,7 @@ namespace ObroRio.UI.Controls
             // 
             this.teLogTime.Location = new System.Drawing.Point(78, 47);
             this.teLogTime.Name = "teLogTime";
-            this.teLogTime.Properties.DisplayFormat.FormatString = "d";
+            this.teLogTime.Properties.DisplayFormat.FormatString = "G";
             this.teLogTime.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.teLogTime.Properties.ReadOnly = true;
             this.teLogTime.Size = new System.Drawing.Size(171, 20);

@@ -33,8 +33,7 @@ namespace ObroRio.UI.Controls
             {
                 teLogUser.EditValue = data.UserName;
                 teMachineName.EditValue = data.MachineName;
-                // The editor formats this value as a short date only, so the time of day is not
-                // shown.
+                // The editor shows the date with the time of day.
                 teLogTime.EditValue = data.LogTime;
                 teLogLevel.EditValue = data.Level;
                 teLogModule.EditValue = data.Module;

@@ -468,8 +468,10 @@ namespace ObroRio.UI.Controls
                 if (e.IsGetData)
                 {
                     // Unit purchase price, derived as the position's net value divided by its
-                    // quantity. For example, a net value of 120 with a quantity of 4 shows 30.
-                    e.Value = position.NetPositionPrice/position.Quantity;
+                    // quantity. For example, a net value of 120 with a quantity of 4 shows 30; a
+                    // quantity of 0 leaves the cell empty.
+                    if (position.Quantity != 0)
+                        e.Value = position.NetPositionPrice/position.Quantity;
 
 
                 }

@@ -156,6 +156,8 @@ namespace ObroRio.UI.Controls
                     splashScreenManager1.CloseWaitForm();
                 lciCheckFTPDataError.Visibility = LayoutVisibility.Always;
                 log.Error("Exception in DoCheckUGLData", ex);
+                // The box shows this attempt's error only.
+                meCheckResult.Text = String.Empty;
                 if (ex is WebException)
                 {
                     // The FTP server's status text, when present, is shown before the resolved

@@ -69,13 +69,25 @@ namespace ObroRio.UI.Forms
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
                 log.Error("Exception in bbiSend_Click",exception);
+                XtraMessageBox.Show(string.Format("Beim Versenden der Bestellung '{0}' ist ein Fehler aufgetreten.",
+                                                  UGLInterface.Number), "UGL senden", MessageBoxButtons.OK,
+                                    MessageBoxIcon.Error);
             }
         }
 
         private void bbiCancel_Click(object sender, EventArgs e)
         {
-            // Cancel still saves the inputs; only the sending is skipped.
-            SaveFormData();
+            // Cancel still saves the inputs; only the sending is skipped. A failed save is
+            // reported, and the form closes all the same.
+            try
+            {
+                SaveFormData();
+            }
+            catch (Exception exception)
+            {
+                log.Error("Exception in bbiCancel_Click", exception);
+                XtraMessageBox.Show(exception.Message, "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             this.Close();
         }
 

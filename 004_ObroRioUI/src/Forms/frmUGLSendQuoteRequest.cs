@@ -63,12 +63,21 @@ namespace ObroRio.UI.Forms
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
                 log.Error("Exception in bbiSend_Click", exception);
+                XtraMessageBox.Show(string.Format(ConstStrings.UGLSendQuoteRequestError, UGLInterface.Number), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void bbiCancel_Click(object sender, EventArgs e)
         {
-            SaveFormData();
+            try
+            {
+                SaveFormData();
+            }
+            catch (Exception exception)
+            {
+                log.Error("Exception in bbiCancel_Click", exception);
+                XtraMessageBox.Show(exception.Message, ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             Close();
         }
 
