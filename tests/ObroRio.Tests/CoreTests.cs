@@ -55,6 +55,8 @@ namespace ObroRio.Tests
             {
                 server.Stop();
             }
+            // A stopped server no longer accepts connections on its port.
+            Assert.Throws<WebException>(() => new WebClient().DownloadString("http://127.0.0.1:" + port + "/"));
         }
 
         [Fact]
