@@ -69,9 +69,7 @@ namespace ObroRio.UI.Forms
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
                 log.Error("Exception in bbiSend_Click",exception);
-                XtraMessageBox.Show(string.Format("Beim Versenden der Bestellung '{0}' ist ein Fehler aufgetreten.",
-                                                  UGLInterface.Number), "UGL senden", MessageBoxButtons.OK,
-                                    MessageBoxIcon.Error);
+                XtraMessageBox.Show(string.Format(ConstStrings.UGLSendOrderError, UGLInterface.Number), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -86,7 +84,7 @@ namespace ObroRio.UI.Forms
             catch (Exception exception)
             {
                 log.Error("Exception in bbiCancel_Click", exception);
-                XtraMessageBox.Show(exception.Message, "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(exception.Message, ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.Close();
         }
