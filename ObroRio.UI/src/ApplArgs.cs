@@ -5,7 +5,7 @@ namespace ObroRio.UI
   /// Run modes picked from the command line; the member order fixes each mode's underlying integer
   /// value, so reordering changes any stored or compared numbers.
   /// </summary>
-  enum ApplAgrs
+  enum ApplArgs
   {
 Util,
   UGLReader,

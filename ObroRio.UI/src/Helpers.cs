@@ -20,16 +20,16 @@ namespace ObroRio.UI
     {
 
         /// <summary>
-        /// Returns the first argument that converts to ApplAgrs. Arguments that fail to convert are
+        /// Returns the first argument that converts to ApplArgs. Arguments that fail to convert are
         /// skipped, so the mode can sit at any position in the list.
         /// </summary>
-        public static ApplAgrs? GetArgApp(string[] args)
+        public static ApplArgs? GetArgApp(string[] args)
         {
             foreach (string argString in args)
             {
                 try
                 {
-                    return argString.ToEnum<ApplAgrs>();
+                    return argString.ToEnum<ApplArgs>();
                 }
                 catch (Exception)
                 {

@@ -12,7 +12,7 @@ using ObroRio.Interface;
 namespace ObroRio.UI
 {
     /// <summary>
-    /// Entry point for several tools; the first argument that parses as an ApplAgrs value picks
+    /// Entry point for several tools; the first argument that parses as an ApplArgs value picks
     /// which window opens or which batch step runs.
     /// </summary>
     static class Program
@@ -42,31 +42,31 @@ namespace ObroRio.UI
                 if (Helpers.GetArgApp(args) == null)
                     throw new Exception("Für die angegebenen Arbgumente wurde keine Anwendug gefunden. Argumente: " + Helpers.GetApplArgs(args));
 
-                switch ((ApplAgrs)Helpers.GetArgApp(args))
+                switch ((ApplArgs)Helpers.GetArgApp(args))
                 {
-                    case ApplAgrs.Util:
+                    case ApplArgs.Util:
                         Application.Run(new frmUtil());
                         break;
 
-                    case ApplAgrs.MobileData:
+                    case ApplArgs.MobileData:
                         Application.Run(new frmMobileData());
                         break;
 
-                    case ApplAgrs.UGLReader:
+                    case ApplArgs.UGLReader:
                         Application.Run(new frmUGLReader());
                         break;
 
-                    case ApplAgrs.VendorData:
+                    case ApplArgs.VendorData:
                         Application.Run(new frmVendorData());
                         break;
 
-                    case ApplAgrs.ProcessUGL:
+                    case ApplArgs.ProcessUGL:
                         // Runs headless: nothing is passed to Application.Run, so no message loop
                         // starts for this mode.
                         UGLReceiveInterface.ProcessUGLToObroRio();
                         break;
 
-                    case ApplAgrs.SendUGL:
+                    case ApplArgs.SendUGL:
 
                         // Expects exactly three arguments: the mode, then the two values handed to
                         // UGLSendInterface.
@@ -114,15 +114,15 @@ namespace ObroRio.UI
                         }
                         break;
 
-                    case ApplAgrs.BackupConfig:
+                    case ApplArgs.BackupConfig:
                         Application.Run(new frmBackupConfig());
                         break;
 
-                    case ApplAgrs.IDSView:
+                    case ApplArgs.IDSView:
                         Application.Run(new frmIDSInstanceViewer());
                         break;
 
-                    case ApplAgrs.SendWarenkorb:
+                    case ApplArgs.SendWarenkorb:
                         // Unlike SendUGL, a wrong argument count throws here, so it is only logged
                         // by the outer catch and the user sees no message.
                         if (args.Count() != 3)
