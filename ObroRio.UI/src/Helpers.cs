@@ -70,9 +70,9 @@ namespace ObroRio.UI
             switch (version)
             {
                 case UGLVersionEnum.Version02:
-                    return "02.00";
+                    return ConstStrings.UGL_2_String;
                 case UGLVersionEnum.Version04:
-                    return "04.00";
+                    return ConstStrings.UGL_4_String;
                 default:
                     return String.Empty;
             }

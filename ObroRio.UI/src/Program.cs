@@ -72,7 +72,7 @@ namespace ObroRio.UI
                         // UGLSendInterface.
                         if (args.Count() != 3)
                         {
-                            XtraMessageBox.Show("UGLSend wurden zu wenig oder zu viele Argumente übergeben.", "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            XtraMessageBox.Show(ConstStrings.UGLSendArgsMissed, ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
@@ -95,20 +95,20 @@ namespace ObroRio.UI
                                     if (uglSend.CheckOrderJustSent() == false)
                                         Application.Run(new frmUGLSendOrder(uglSend));
                                     else
-                                        XtraMessageBox.Show(String.Format("Die Bestellung '{0}' wurde bereits per UGL gesendet.", uglSend.Number), "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        XtraMessageBox.Show(String.Format(ConstStrings.UGLOrderJustSent, uglSend.Number), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                                 else if (uglSend.UGLInquiryType.Equals(UGLInquiryType.Inquiry))
                                 {
                                     if (uglSend.CheckQuoteRequestJustSent() == false)
                                         Application.Run(new frmUGLSendQuoteRequest(uglSend));
                                     else
-                                        XtraMessageBox.Show(String.Format("Die Preisanfrage '{0}' wurde bereits per UGL gesendet.", uglSend.Number), "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        XtraMessageBox.Show(String.Format(ConstStrings.UGLQuoteRequestSent, uglSend.Number), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                                 else
                                 {
                                     // The message shows args[1], which is the raw argument, not
                                     // the parsed inquiry type.
-                                    XtraMessageBox.Show(String.Format("UGLSend der Typ: '{0}' ist nicht bekannt.", args[1]), "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    XtraMessageBox.Show(String.Format(ConstStrings.UGLSendUnknownType, args[1]), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                         }
@@ -150,7 +150,7 @@ namespace ObroRio.UI
                                 // repeats it.
                                 if (ids.OrderExists == false)
                                 {
-                                    XtraMessageBox.Show(String.Format("Die Bestellung '{0}' konnte in der Datenbank nicht gefunden werden.", args[1]), "IDS-Warenkorb Schnittstelle", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    XtraMessageBox.Show(String.Format(ConstStrings.IDSOrderNotExists, args[1]), ConstStrings.IDSText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     break;
                                 }
 
@@ -202,12 +202,12 @@ namespace ObroRio.UI
                                         // shown here, so the outer handler does not show it a
                                         // second time.
                                         log.Error("Exception", reason);
-                                        XtraMessageBox.Show("Bei der Übertragung des Warenkorbs an OBRORIO ist ein Fehler aufgetreten.\nDerWarenkorbaustausch wird abgebrochen.", "IDS-Warenkorb Schnittstelle", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        XtraMessageBox.Show("Bei der Übertragung des Warenkorbs an OBRORIO ist ein Fehler aufgetreten.\nDerWarenkorbaustausch wird abgebrochen.", ConstStrings.IDSText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     }
                                 }
                                 else if (response == SendWarenkorbResponseType.Error)
                                 {
-                                    XtraMessageBox.Show("Bei der Übertragung des Warenkorbs an OBRORIO ist ein Fehler aufgetreten.\nDerWarenkorbaustausch wird abgebrochen.", "IDS-Warenkorb Schnittstelle", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    XtraMessageBox.Show("Bei der Übertragung des Warenkorbs an OBRORIO ist ein Fehler aufgetreten.\nDerWarenkorbaustausch wird abgebrochen.", ConstStrings.IDSText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                         }
@@ -215,7 +215,7 @@ namespace ObroRio.UI
                         {
                             // Shows the exception message without logging it, unlike the
                             // response-processing failure above.
-                            XtraMessageBox.Show(reason.Message, "IDS-Warenkorb Schnittstelle", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            XtraMessageBox.Show(reason.Message, ConstStrings.IDSText, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
                         }
 

@@ -125,7 +125,7 @@ namespace ObroRio.UI.Controls
                     // The wait form is closed before the message box is shown.
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();
-                    XtraMessageBox.Show("Im Formular befinden sich noch Validierungfehler.", "OBRORIO Lieferanten Konfiguration", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ConstStrings.FormValidationError, "OBRORIO Lieferanten Konfiguration", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 var fileName = "ObroRioTest.txt";
@@ -167,7 +167,7 @@ namespace ObroRio.UI.Controls
                         meCheckResult.Text = response.StatusDescription;
                 }
                 meCheckResult.Text = meCheckResult.Text + Environment.NewLine + ex.ResolveException();
-                XtraMessageBox.Show("Beim Überprüfen der FTP-Daten ist ein Fehler aufgetreten!", "OBRORIO Lieferanten Konfiguration", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(ConstStrings.FTPCheckError, "OBRORIO Lieferanten Konfiguration", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }

@@ -22,7 +22,7 @@ namespace ObroRio.UI.Forms
             splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription("Lade Daten...");
             UGLInterface.LoadData();
-            this.Text = string.Format("Bestellung '{0}' per UGL senden.", uglInterface.Number);
+            this.Text = string.Format(ConstStrings.UGLSendOrder, uglInterface.Number);
             teVendor.Text = UGLInterface.Vendor.ToNumberAndName();
             deDateOfDelivery.Properties.MinValue = DateTime.Now;
 
@@ -54,11 +54,11 @@ namespace ObroRio.UI.Forms
                 // form then closes whatever the result.
                 if (result)
                     XtraMessageBox.Show(
-                        string.Format("Bestellung '{0}' erfolgreich versendet.", UGLInterface.Number),
-                        "UGL senden", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        string.Format(ConstStrings.UGLSendOrderSuccessful, UGLInterface.Number),
+                        ConstStrings.UGLSendFrmText, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
-                    XtraMessageBox.Show(string.Format("Beim Versenden der Bestellung '{0}' ist ein Fehler aufgetreten.",
-                                                      UGLInterface.Number), "UGL senden", MessageBoxButtons.OK,
+                    XtraMessageBox.Show(string.Format(ConstStrings.UGLSendOrderError,
+                                                      UGLInterface.Number), ConstStrings.UGLSendFrmText, MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
 
 
