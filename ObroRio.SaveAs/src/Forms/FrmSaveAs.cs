@@ -295,11 +295,11 @@ namespace ObroRio.SaveAs.Forms
             var box = sender as ListBoxControl;
             if (Guard.CheckIsNull(box)) return;
 
-            var selctedFolder = box.SelectedItem as Folder;
-            if (Guard.CheckIsNull(selctedFolder)) return;
+            var selectedFolder = box.SelectedItem as Folder;
+            if (Guard.CheckIsNull(selectedFolder)) return;
 
             // Selecting a folder sets the target for saving; the save button requires it.
-            textEditFolder1.Text = CurrentFolder = selctedFolder.Name;
+            textEditFolder1.Text = CurrentFolder = selectedFolder.Name;
         }
 
         private void listBoxProjects_SelectedIndexChanged(object sender, EventArgs e)
@@ -307,13 +307,13 @@ namespace ObroRio.SaveAs.Forms
             var box = sender as ListBoxControl;
 
             if (Guard.CheckIsNull(box)) return;
-            var selctedProject = box.SelectedItem as Project;
+            var selectedProject = box.SelectedItem as Project;
 
-            if (Guard.CheckIsNull(selctedProject)) return;
+            if (Guard.CheckIsNull(selectedProject)) return;
 
             // A project change reloads folders, because the folder list depends on the project.
             // The selection can never be cleared back to no project from here.
-            textEditProjectNo.Text = CurrentProjectNo = selctedProject.ProjectNo;
+            textEditProjectNo.Text = CurrentProjectNo = selectedProject.ProjectNo;
             LoadFolders();
         }
         #endregion

@@ -30,7 +30,7 @@ namespace ObroRio.Interface
         /// is left unchanged.
         /// </summary>
         private const int PadBufferLength = 200;
-        private const string SuccesfulProcessedFolderName = "verarbeitet";
+        private const string SuccessfulProcessedFolderName = "verarbeitet";
         private const string ProcessedWithErrorFolderName = "fehlerhaft";
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace ObroRio.Interface
 
                 // The "verarbeitet" and "fehlerhaft" subfolders sit inside the watched directory.
                 // GetFiles lists files only, so these folders are never picked up as input.
-                string processedDirectoryPath = Path.Combine(info.FullName, SuccesfulProcessedFolderName);
+                string processedDirectoryPath = Path.Combine(info.FullName, SuccessfulProcessedFolderName);
                 DirectoryInfo processedDir = new DirectoryInfo(processedDirectoryPath);
                 if (!processedDir.Exists)
                 {
@@ -515,10 +515,10 @@ namespace ObroRio.Interface
             try
             {
                 // Die erhaltene UGLField in UGLRecord umwandeln
-                UGLRecord currenUGLRecord = UGLRecord.GetUGLRecordFromBuffer(uglData.Buffer, uglVersion);
-                uglData.Data = Binary.SerializeToByteArray(currenUGLRecord);
+                UGLRecord currentUGLRecord = UGLRecord.GetUGLRecordFromBuffer(uglData.Buffer, uglVersion);
+                uglData.Data = Binary.SerializeToByteArray(currentUGLRecord);
 
-                return currenUGLRecord;
+                return currentUGLRecord;
 
             }
             catch (Exception ex)
