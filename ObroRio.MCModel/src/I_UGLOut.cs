@@ -34,7 +34,7 @@ namespace ObroRio.MCModel
         /// </summary>
         public static I_UGLOut GetNewObj(string number, string vendorNo, UGLInquiryType type, UnitOfWork dataSession)
         {
-            I_UGLOut outEntry = new I_UGLOut(dataSession)
+            return new I_UGLOut(dataSession)
             {
                 Typ = type.ToString(),
                 Nummer = number,
@@ -44,7 +44,6 @@ namespace ObroRio.MCModel
                 MachineName = Environment.MachineName,
                 UserName = Environment.UserName
             };
-            return outEntry;
         }
 
         private static int GetNextNumber(string vendorNo, UnitOfWork dataSession)

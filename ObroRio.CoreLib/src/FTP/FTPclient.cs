@@ -29,7 +29,7 @@ namespace ObroRio.FTP
         {
             var result = new List<string>();
             string folder = directory.Trim('/');
-            using (var response = (FtpWebResponse)CreateRequest(directory, WebRequestMethods.Ftp.ListDirectory).GetResponse())
+            using (var response = CreateRequest(directory, WebRequestMethods.Ftp.ListDirectory).GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream()))
             {
                 string line;
@@ -46,7 +46,7 @@ namespace ObroRio.FTP
 
         public string Download(string path)
         {
-            using (var response = (FtpWebResponse)CreateRequest(path, WebRequestMethods.Ftp.DownloadFile).GetResponse())
+            using (var response = CreateRequest(path, WebRequestMethods.Ftp.DownloadFile).GetResponse())
             using (var reader = new StreamReader(response.GetResponseStream(), Encoding.Default))
                 return reader.ReadToEnd();
         }
