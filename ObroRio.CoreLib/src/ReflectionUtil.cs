@@ -20,25 +20,25 @@ namespace ObroRio
         }
 
 
-        /// <summary> Sucht in der übergebenen DLL nach allen Typen, die IAssignable zuweisbar sind und genau ein TAttribute tragen</summary>
+        /// <summary> Sucht in der übergebenen DLL nach allen Typen, die TAssignable zuweisbar sind und genau ein TAttribute tragen</summary>
         /// <returns> Returns List of Types</returns>
-        public static List<Type> GetTypesFromDll<IAssignable, TAttribute>(string dllName) where TAttribute : Attribute where IAssignable : class
+        public static List<Type> GetTypesFromDll<TAssignable, TAttribute>(string dllName) where TAttribute : Attribute where TAssignable : class
         {
-            var events = new List<Type>();
+            var types = new List<Type>();
             // The DLL is looked up beside this library's own file, not in the working directory.
             FileInfo info = new FileInfo(Assembly.GetExecutingAssembly().Location);
             string completeFileName = System.IO.Path.Combine(info.Directory.FullName, dllName);
             if (!System.IO.File.Exists(completeFileName)) throw new IOException("Die dll wurde nicht gefunden. --> " + completeFileName);
             Assembly assembly = Assembly.LoadFile(completeFileName);
-            foreach (var eventType in assembly.GetTypes().Where(m => typeof(IAssignable).IsAssignableFrom(m)))
+            foreach (var type in assembly.GetTypes().Where(m => typeof(TAssignable).IsAssignableFrom(m)))
             {
                 // Inherited attributes count too; types carrying none or several are skipped.
-                if (eventType.GetCustomAttributes(typeof(TAttribute), true).Count() == 1)
+                if (type.GetCustomAttributes(typeof(TAttribute), true).Count() == 1)
                 {
-                    events.Add(eventType);
+                    types.Add(type);
                 }
             }
-            return events;
+            return types;
         }
     }
 }
